@@ -163,4 +163,26 @@ namespace NAV.OSA.api {
         
         ERRATIC_INVOICE_NUMBER,
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/1.0/api")]
+    public enum RequestVersionType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1.0")]
+        Item10,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1.1")]
+        Item11,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.nav.gov.hu/OSA/1.0/api")]
+    public enum SoftwareOperationType {
+        
+        LOCAL_SOFTWARE,
+        
+        ONLINE_SERVICE,
+    }
 }

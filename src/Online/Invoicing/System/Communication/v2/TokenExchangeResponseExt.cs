@@ -3,7 +3,7 @@ namespace NAV.Online.Invoicing.System.Communication.v2
     using NAV.OSA.api.v2;
 
     [global::System.Serializable]
-    public class TokenExchangeResponseExt : TokenExchangeResponse
+    public partial class TokenExchangeResponseExt : TokenExchangeResponse
     {
         public TokenExchangeResponseExt()
         { }
@@ -23,7 +23,8 @@ namespace NAV.Online.Invoicing.System.Communication.v2
         }
 
         /// <summary>
-        /// Neither constructor sets this.
+        /// The copy constructor leaves this null until the decryptor fills it; the overload in
+        /// TokenExchangeResponseExt.2.cs sets it.
         /// </summary>
         public string decodedExchangeToken { set; get; }
     }
