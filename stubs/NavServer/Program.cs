@@ -10,7 +10,7 @@ using System.Xml.Linq;
 namespace Stubs {
     public static class Program {
         public static void Main() {
-            string prefix = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "NAV.OSA.dll.config")).Descendants("add")
+            string prefix = XDocument.Load(typeof(NavServer).Assembly.Location + ".config").Descendants("add")
                 .Single(setting => (string)setting.Attribute("key") == "osaUri").Attribute("value").Value;
             NavServer server = new NavServer(prefix, Path.Combine(AppContext.BaseDirectory, "data.xml"));
             server.Start();
