@@ -202,7 +202,7 @@ namespace NAV.OSA.Communication.v2 {
         public string QueryInvoiceDigestOperation(string requestId, string login, string password, string taxNumber, string xmlSignkey,
                                                     string softwareId, string invoiceDirection, int page, InvoiceQueryParamsType invoiceParams) {
             string osaUri = Settings["osaUri"].Value;
-            string operationQueryInvoiceData = Settings["operationQueryInvoiceData"].Value;
+            string operationQueryInvoiceDigest = Settings["operationQueryInvoiceDigest"].Value;
 
             QueryInvoiceDigestRequest request = new QueryInvoiceDigestRequest();
             request.header = GetHeaderType<BasicHeaderType>(requestId);
@@ -212,7 +212,7 @@ namespace NAV.OSA.Communication.v2 {
             request.page = page;
             request.invoiceQueryParams = invoiceParams;
             
-            return SendRequest<QueryInvoiceDigestRequest, QueryInvoiceDigestResponse, GeneralExceptionResponse, GeneralErrorResponse>(osaUri, operationQueryInvoiceData, request, "");
+            return SendRequest<QueryInvoiceDigestRequest, QueryInvoiceDigestResponse, GeneralExceptionResponse, GeneralErrorResponse>(osaUri, operationQueryInvoiceDigest, request, "");
         }
 
         public override string GenerateRequestSignature(string requestId, DateTime timestamp, string xmlSignkey) {
