@@ -77,6 +77,19 @@ namespace NAV.OSA.Tests {
             answer = communicator.QueryTaxpayerOperation(RequestId(), Supplier[0], Supplier[1], Supplier[2], Supplier[3], Supplier[4], null, false, null, "99999999");
             Assert.Equal("false", Values(answer, "taxpayerValidity").Single());
             Assert.Empty(Values(answer, "taxpayerData"));
+
+            // On a machine east of UTC the answer's header timestamp still reads as UTC.
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            try {
+                Environment.SetEnvironmentVariable("TZ", "Europe/Budapest");
+                TimeZoneInfo.ClearCachedData();
+                answer = communicator.QueryTaxpayerOperation(RequestId(), Supplier[0], Supplier[1], Supplier[2], Supplier[3], Supplier[4], null, false, null, Customer[2]);
+            } finally {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+            DateTime sent = DateTime.Parse(Values(answer, "timestamp").Single(), null, System.Globalization.DateTimeStyles.AdjustToUniversal);
+            Assert.InRange(sent, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
         }
 
         [Fact]

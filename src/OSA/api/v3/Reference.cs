@@ -464,7 +464,7 @@ namespace NAV.OSA.api.v3 {
         [System.Xml.Serialization.XmlElementAttribute("timestamp", Order=1)]
         public string timestampString {
             get {
-                return this.timestampField.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
+                return this.timestampField.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
             }
             set {
                 timestampField = System.DateTime.Parse(value);
