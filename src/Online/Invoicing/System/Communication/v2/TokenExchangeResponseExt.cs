@@ -24,7 +24,7 @@ namespace NAV.Online.Invoicing.System.Communication.v2
 
         /// <summary>
         /// The copy constructor leaves this null until the decryptor fills it; the overload in
-        /// TokenExchangeResponseExt.2.cs sets it.
+        /// TokenExchangeResponseExt.FieldConstructor.cs sets it.
         /// </summary>
         public string decodedExchangeToken { set; get; }
     }
