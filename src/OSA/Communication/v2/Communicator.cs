@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Xml.Serialization;
@@ -184,10 +183,10 @@ namespace NAV.OSA.Communication.v2 {
             invQuery.invoiceDirection = (InvoiceDirectionType)Enum.Parse(typeof(InvoiceDirectionType), invoiceDirection);
             // supplierTaxNumber is ignored for any direction other than INBOUND.
             if (invQuery.invoiceDirection == InvoiceDirectionType.INBOUND) {
-                invQuery.supplierTaxNumber = supplierTaxNumber;//in this case
+                invQuery.supplierTaxNumber = supplierTaxNumber;
             }
             // -1 is the sentinel for no batch index; any other value, including 0, is sent.
-            invQuery.batchIndexSpecified = !(batchIndex == -1);
+            invQuery.batchIndexSpecified = batchIndex != -1;
             if (invQuery.batchIndexSpecified) {
                 invQuery.batchIndex = batchIndex;
             }
@@ -227,7 +226,7 @@ namespace NAV.OSA.Communication.v2 {
         public override string GenerateRequestSignature(string requestId, DateTime timestamp, string xmlSignkey, string[] invoiceElements) {
             // Invoice hashes are appended in index order with no separator. An empty array adds
             // nothing, giving the same value as the three-argument form.
-            string s = requestId + timestamp.ToUniversalTime().ToString("yyyyMMddHHmmss") + xmlSignkey + string.Join("", invoiceElements.ToArray());
+            string s = requestId + timestamp.ToUniversalTime().ToString("yyyyMMddHHmmss") + xmlSignkey + string.Join("", invoiceElements);
             Logger(requestId + timestamp.ToUniversalTime().ToString("yyyyMMddHHmmss"), Loggerpath, true);
             return GenerateSHA3_512Hash(s);
         }
@@ -239,7 +238,6 @@ namespace NAV.OSA.Communication.v2 {
             if (responseObj is api.v2.TokenExchangeResponse) {
                 TokenExchangeResponseExt tokenExchangeResponseExt = new TokenExchangeResponseExt((api.v2.TokenExchangeResponse)responseObj);
 
-                string decoded;
                 // The AES key is the ASCII bytes of exchangeKey, so its length sets the key size:
                 // 16 characters give 128 bits. A length that is not a legal AES size makes the Key
                 // setter throw. The mode name must exactly match a CipherMode member.
@@ -251,8 +249,7 @@ namespace NAV.OSA.Communication.v2 {
                         // UTF-8 decoding, and a padding mismatch surfaces here as a
                         // CryptographicException.
                         using (var srDecrypt = new System.IO.StreamReader(csDecrypt)) {
-                            decoded = srDecrypt.ReadToEnd();
-                            tokenExchangeResponseExt.decodedExchangeToken = decoded;
+                            tokenExchangeResponseExt.decodedExchangeToken = srDecrypt.ReadToEnd();
                         }
                     }
                 }
