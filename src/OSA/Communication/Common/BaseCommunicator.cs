@@ -81,7 +81,7 @@ namespace NAV.OSA.Communication.Common {
         /// Lets a derived class replace a response object, such as a token exchange response by
         /// one that carries the decoded token.
         /// </summary>
-        protected virtual void IsResponseTokenExchangeResponse(ref object responseObj, string exchangeKey) {
+        protected virtual void DecodeTokenExchangeResponse(ref object responseObj, string exchangeKey) {
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace NAV.OSA.Communication.Common {
                 }
             }
 
-            IsResponseTokenExchangeResponse(ref responseObj, exchangeKey);
+            DecodeTokenExchangeResponse(ref responseObj, exchangeKey);
 
             StringWriter responseXml = new StringWriter();
             new XmlSerializer(responseObj.GetType()).Serialize(responseXml, responseObj);

@@ -231,7 +231,7 @@ namespace NAV.OSA.Communication.v2 {
             return GenerateSHA3_512Hash(s);
         }
 
-        protected override void IsResponseTokenExchangeResponse(ref object responseObj, string exchangeKey) {
+        protected override void DecodeTokenExchangeResponse(ref object responseObj, string exchangeKey) {
             // Only a token-exchange response is replaced with the extended type carrying the
             // decrypted token; every other response object passes through unchanged via the ref
             // parameter.
